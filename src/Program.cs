@@ -12,7 +12,6 @@ namespace FertilizerCalculatorPC
         static void Main()
         {
             Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new FormMain());
         }
     }
