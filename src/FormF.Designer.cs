@@ -179,6 +179,7 @@ namespace FertilizerCalculatorPC
             // 
             // cmbInUnit
             // 
+            this.cmbInUnit.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbInUnit.FormattingEnabled = true;
             this.cmbInUnit.Items.AddRange(new object[] {
             "千克/亩",
@@ -202,6 +203,7 @@ namespace FertilizerCalculatorPC
             // 
             // cmbOutUnit
             // 
+            this.cmbOutUnit.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbOutUnit.FormattingEnabled = true;
             this.cmbOutUnit.Items.AddRange(new object[] {
             "千克/亩",

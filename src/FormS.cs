@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.ComponentModel;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace FertilizerCalculatorPC
@@ -233,6 +234,7 @@ namespace FertilizerCalculatorPC
             this.dtTimeD.Size = new System.Drawing.Size(150, 25);
             this.dtTimeD.TabIndex = 16;
             this.dtTimeD.ValueChanged += new System.EventHandler(this.dtTimeD_ValueChanged);
+            this.dtTimeD.DropDown += new System.EventHandler(this.dtTimeD_ValueChanged);
             // 
             // dtTimeC
             // 
@@ -243,6 +245,7 @@ namespace FertilizerCalculatorPC
             this.dtTimeC.Size = new System.Drawing.Size(150, 25);
             this.dtTimeC.TabIndex = 15;
             this.dtTimeC.ValueChanged += new System.EventHandler(this.dtTimeC_ValueChanged);
+            this.dtTimeC.DropDown += new System.EventHandler(this.dtTimeC_ValueChanged);
             // 
             // dtTimeB
             // 
@@ -253,6 +256,7 @@ namespace FertilizerCalculatorPC
             this.dtTimeB.Size = new System.Drawing.Size(150, 25);
             this.dtTimeB.TabIndex = 14;
             this.dtTimeB.ValueChanged += new System.EventHandler(this.dtTimeB_ValueChanged);
+            this.dtTimeB.DropDown += new System.EventHandler(this.dtTimeB_ValueChanged);
             // 
             // dtTimeA
             // 
@@ -263,6 +267,7 @@ namespace FertilizerCalculatorPC
             this.dtTimeA.Size = new System.Drawing.Size(150, 25);
             this.dtTimeA.TabIndex = 13;
             this.dtTimeA.ValueChanged += new System.EventHandler(this.dtTimeA_ValueChanged);
+            this.dtTimeA.DropDown += new System.EventHandler(this.dtTimeA_ValueChanged);
             // 
             // label27
             // 
@@ -344,27 +349,33 @@ namespace FertilizerCalculatorPC
 
         private void dtTimeA_ValueChanged(object sender, EventArgs e)
         {
-            // Writing the short date into CustomFormat both shows it and marks the picker as set.
-            // ParseDate reads it back without the time of day.
-            dtTimeA.CustomFormat = dtTimeA.Value.ToShortDateString();
+            // Writing the date as year/month/day, in any culture, into CustomFormat both shows it
+            // and marks the picker as set. ParseDate reads it back without the time of day. Opening
+            // the drop-down runs this too, as picking the date it opens on changes no Value; there
+            // only Invalidate repaints the picker on Mono.
+            dtTimeA.CustomFormat = dtTimeA.Value.ToString("yyyy/M/d", CultureInfo.InvariantCulture);
+            dtTimeA.Invalidate();
             CalculateShengYuQi();
         }
 
         private void dtTimeB_ValueChanged(object sender, EventArgs e)
         {
-            dtTimeB.CustomFormat = dtTimeB.Value.ToShortDateString();
+            dtTimeB.CustomFormat = dtTimeB.Value.ToString("yyyy/M/d", CultureInfo.InvariantCulture);
+            dtTimeB.Invalidate();
             CalculateShengYuQi();
         }
 
         private void dtTimeC_ValueChanged(object sender, EventArgs e)
         {
-            dtTimeC.CustomFormat = dtTimeC.Value.ToShortDateString();
+            dtTimeC.CustomFormat = dtTimeC.Value.ToString("yyyy/M/d", CultureInfo.InvariantCulture);
+            dtTimeC.Invalidate();
             CalculateShengYuQi();
         }
 
         private void dtTimeD_ValueChanged(object sender, EventArgs e)
         {
-            dtTimeD.CustomFormat = dtTimeD.Value.ToShortDateString();
+            dtTimeD.CustomFormat = dtTimeD.Value.ToString("yyyy/M/d", CultureInfo.InvariantCulture);
+            dtTimeD.Invalidate();
             CalculateShengYuQi();
         }
 

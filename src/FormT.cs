@@ -326,6 +326,7 @@ namespace FertilizerCalculatorPC
 			this.label3.Size = new Size(38, 19);
 			this.label3.TabIndex = 2;
 			this.label3.Text = "单位:";
+			this.cmbInUnit.DropDownStyle = ComboBoxStyle.DropDownList;
 			this.cmbInUnit.FormattingEnabled = true;
 			this.cmbInUnit.Items.AddRange(new object[]
 			{
@@ -633,6 +634,7 @@ namespace FertilizerCalculatorPC
 			this.label20.Size = new Size(15, 19);
 			this.label20.TabIndex = 79;
 			this.label20.Text = "-";
+			this.cmbOutUnit.DropDownStyle = ComboBoxStyle.DropDownList;
 			this.cmbOutUnit.FormattingEnabled = true;
 			this.cmbOutUnit.Items.AddRange(new object[]
 			{
@@ -1065,6 +1067,7 @@ namespace FertilizerCalculatorPC
 			{
 				graphics.DrawLine(pen, this.Width - num3 - j * num2, num4 + num, this.Width - num3 - j * num2, num4 + num * 13);
 			}
+			pen.Dispose();
 		}
 
 		private void FormT_Load(object sender, EventArgs e)

@@ -1,6 +1,8 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -104,6 +106,25 @@ namespace FertilizerCalculatorPC.Tests
                 Assert.Equal("?", Text(form, "tbSpan4"));
                 Assert.Equal("错误：成熟时间早于开花时间!", Text(form, "lbMsg"));
                 Assert.Equal(Color.Red, Find<Label>(form, "lbMsg").ForeColor);
+            }
+
+            // In a month/day/year culture, a transplanting picker opened and left on the date it
+            // opens on still counts.
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            try
+            {
+                using (FormS form = new FormS())
+                {
+                    DateTimePicker transplanting = Find<DateTimePicker>(form, "dtTimeB");
+                    Find<DateTimePicker>(form, "dtTimeA").Value = transplanting.Value.Date.AddDays(-10);
+                    typeof(DateTimePicker).GetMethod("OnDropDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(transplanting, new object[] { EventArgs.Empty });
+                    Assert.Equal("10", Text(form, "tbSpan1"));
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
             }
         }
 
