@@ -1055,17 +1055,17 @@ namespace FertilizerCalculatorPC
 		{
 			Graphics graphics = e.Graphics;
 			Pen pen = new Pen(Color.LightGray, 1f);
-			int num = 30;
-			int num2 = 70;
-			int num3 = 8;
-			int num4 = 5;
+			int rowSpacing = 30;
+			int columnSpacing = 70;
+			int rightMargin = 8;
+			int top = 5;
 			for (int i = 0; i < 16; i++)
 			{
-				graphics.DrawLine(pen, 2, num4 + i * num, this.Width - num3, num4 + i * num);
+				graphics.DrawLine(pen, 2, top + i * rowSpacing, this.Width - rightMargin, top + i * rowSpacing);
 			}
 			for (int j = 1; j < 5; j++)
 			{
-				graphics.DrawLine(pen, this.Width - num3 - j * num2, num4 + num, this.Width - num3 - j * num2, num4 + num * 13);
+				graphics.DrawLine(pen, this.Width - rightMargin - j * columnSpacing, top + rowSpacing, this.Width - rightMargin - j * columnSpacing, top + rowSpacing * 13);
 			}
 			pen.Dispose();
 		}
