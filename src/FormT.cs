@@ -1089,335 +1089,335 @@ namespace FertilizerCalculatorPC
 		{
 			try
 			{
-				double value = 0.0;
-				double value2 = 0.0;
-				double value3 = 0.0;
-				double num;
-				if (!double.TryParse(this.tbNiaoSu0.Text, out num))
+				double totalN = 0.0;
+				double totalP = 0.0;
+				double totalK = 0.0;
+				double urea0;
+				if (!double.TryParse(this.tbNiaoSu0.Text, out urea0))
 				{
-					num = 0.0;
+					urea0 = 0.0;
 				}
-				double num2;
-				if (!double.TryParse(this.tbNiaoSu1.Text, out num2))
+				double urea1;
+				if (!double.TryParse(this.tbNiaoSu1.Text, out urea1))
 				{
-					num2 = 0.0;
+					urea1 = 0.0;
 				}
-				double num3;
-				if (!double.TryParse(this.tbNiaoSu2.Text, out num3))
+				double urea2;
+				if (!double.TryParse(this.tbNiaoSu2.Text, out urea2))
 				{
-					num3 = 0.0;
+					urea2 = 0.0;
 				}
-				double num4;
-				if (!double.TryParse(this.tbNiaoSu3.Text, out num4))
+				double urea3;
+				if (!double.TryParse(this.tbNiaoSu3.Text, out urea3))
 				{
-					num4 = 0.0;
+					urea3 = 0.0;
 				}
-				double num5 = num + num2 + num3 + num4;
+				double urea = urea0 + urea1 + urea2 + urea3;
 				// Urea gives N at 28/60 = 7/15 of its mass, so 100 kg gives 46.67 kg N.
-				value += num5 * 7.0 / 15.0;
-				double num6;
-				if (!double.TryParse(this.tbTanSuanQingAn0.Text, out num6))
+				totalN += urea * 7.0 / 15.0;
+				double ammoniumBicarbonate0;
+				if (!double.TryParse(this.tbTanSuanQingAn0.Text, out ammoniumBicarbonate0))
 				{
-					num6 = 0.0;
+					ammoniumBicarbonate0 = 0.0;
 				}
-				double num7;
-				if (!double.TryParse(this.tbTanSuanQingAn1.Text, out num7))
+				double ammoniumBicarbonate1;
+				if (!double.TryParse(this.tbTanSuanQingAn1.Text, out ammoniumBicarbonate1))
 				{
-					num7 = 0.0;
+					ammoniumBicarbonate1 = 0.0;
 				}
-				double num8;
-				if (!double.TryParse(this.tbTanSuanQingAn2.Text, out num8))
+				double ammoniumBicarbonate2;
+				if (!double.TryParse(this.tbTanSuanQingAn2.Text, out ammoniumBicarbonate2))
 				{
-					num8 = 0.0;
+					ammoniumBicarbonate2 = 0.0;
 				}
-				double num9;
-				if (!double.TryParse(this.tbTanSuanQingAn3.Text, out num9))
+				double ammoniumBicarbonate3;
+				if (!double.TryParse(this.tbTanSuanQingAn3.Text, out ammoniumBicarbonate3))
 				{
-					num9 = 0.0;
+					ammoniumBicarbonate3 = 0.0;
 				}
-				double num10 = num6 + num7 + num8 + num9;
+				double ammoniumBicarbonate = ammoniumBicarbonate0 + ammoniumBicarbonate1 + ammoniumBicarbonate2 + ammoniumBicarbonate3;
 				// Ammonium bicarbonate gives N at 14/79 of its mass.
-				value += num10 * 14.0 / 79.0;
-				double num11;
-				if (!double.TryParse(this.tbGuoLinSuanGai0.Text, out num11))
+				totalN += ammoniumBicarbonate * 14.0 / 79.0;
+				double superphosphate0;
+				if (!double.TryParse(this.tbGuoLinSuanGai0.Text, out superphosphate0))
 				{
-					num11 = 0.0;
+					superphosphate0 = 0.0;
 				}
-				double num12;
-				if (!double.TryParse(this.tbGuoLinSuanGai1.Text, out num12))
+				double superphosphate1;
+				if (!double.TryParse(this.tbGuoLinSuanGai1.Text, out superphosphate1))
 				{
-					num12 = 0.0;
+					superphosphate1 = 0.0;
 				}
-				double num13;
-				if (!double.TryParse(this.tbGuoLinSuanGai2.Text, out num13))
+				double superphosphate2;
+				if (!double.TryParse(this.tbGuoLinSuanGai2.Text, out superphosphate2))
 				{
-					num13 = 0.0;
+					superphosphate2 = 0.0;
 				}
-				double num14;
-				if (!double.TryParse(this.tbGuoLinSuanGai3.Text, out num14))
+				double superphosphate3;
+				if (!double.TryParse(this.tbGuoLinSuanGai3.Text, out superphosphate3))
 				{
-					num14 = 0.0;
+					superphosphate3 = 0.0;
 				}
-				double num15 = num11 + num12 + num13 + num14;
+				double superphosphate = superphosphate0 + superphosphate1 + superphosphate2 + superphosphate3;
 				// Superphosphate is taken as 12% P2O5, and P is 31/71 of P2O5: 0.12 × 31/71 =
 				// 93/1775, about 5.24% P.
-				value2 += num15 * 93.0 / 1775.0;
-				double num16;
-				if (!double.TryParse(this.tbWuYangHuaErLin0.Text, out num16))
+				totalP += superphosphate * 93.0 / 1775.0;
+				double phosphorusPentoxide0;
+				if (!double.TryParse(this.tbWuYangHuaErLin0.Text, out phosphorusPentoxide0))
 				{
-					num16 = 0.0;
+					phosphorusPentoxide0 = 0.0;
 				}
-				double num17;
-				if (!double.TryParse(this.tbWuYangHuaErLin1.Text, out num17))
+				double phosphorusPentoxide1;
+				if (!double.TryParse(this.tbWuYangHuaErLin1.Text, out phosphorusPentoxide1))
 				{
-					num17 = 0.0;
+					phosphorusPentoxide1 = 0.0;
 				}
-				double num18;
-				if (!double.TryParse(this.tbWuYangHuaErLin2.Text, out num18))
+				double phosphorusPentoxide2;
+				if (!double.TryParse(this.tbWuYangHuaErLin2.Text, out phosphorusPentoxide2))
 				{
-					num18 = 0.0;
+					phosphorusPentoxide2 = 0.0;
 				}
-				double num19;
-				if (!double.TryParse(this.tbWuYangHuaErLin3.Text, out num19))
+				double phosphorusPentoxide3;
+				if (!double.TryParse(this.tbWuYangHuaErLin3.Text, out phosphorusPentoxide3))
 				{
-					num19 = 0.0;
+					phosphorusPentoxide3 = 0.0;
 				}
-				double num20 = num16 + num17 + num18 + num19;
+				double phosphorusPentoxide = phosphorusPentoxide0 + phosphorusPentoxide1 + phosphorusPentoxide2 + phosphorusPentoxide3;
 				// P2O5 to elemental P uses 62/142 = 31/71.
-				value2 += num20 * 31.0 / 71.0;
-				double num21;
-				if (!double.TryParse(this.tbLvHuaJia0.Text, out num21))
+				totalP += phosphorusPentoxide * 31.0 / 71.0;
+				double potassiumChloride0;
+				if (!double.TryParse(this.tbLvHuaJia0.Text, out potassiumChloride0))
 				{
-					num21 = 0.0;
+					potassiumChloride0 = 0.0;
 				}
-				double num22;
-				if (!double.TryParse(this.tbLvHuaJia1.Text, out num22))
+				double potassiumChloride1;
+				if (!double.TryParse(this.tbLvHuaJia1.Text, out potassiumChloride1))
 				{
-					num22 = 0.0;
+					potassiumChloride1 = 0.0;
 				}
-				double num23;
-				if (!double.TryParse(this.tbLvHuaJia2.Text, out num23))
+				double potassiumChloride2;
+				if (!double.TryParse(this.tbLvHuaJia2.Text, out potassiumChloride2))
 				{
-					num23 = 0.0;
+					potassiumChloride2 = 0.0;
 				}
-				double num24;
-				if (!double.TryParse(this.tbLvHuaJia3.Text, out num24))
+				double potassiumChloride3;
+				if (!double.TryParse(this.tbLvHuaJia3.Text, out potassiumChloride3))
 				{
-					num24 = 0.0;
+					potassiumChloride3 = 0.0;
 				}
-				double num25 = num21 + num22 + num23 + num24;
+				double potassiumChloride = potassiumChloride0 + potassiumChloride1 + potassiumChloride2 + potassiumChloride3;
 				// Potassium chloride is taken as 60% K2O, and K is 78/94 = 39/47 of K2O: 0.6 ×
 				// 39/47 = 117/235.
-				value3 += num25 * 117.0 / 235.0;
-				double num26;
-				if (!double.TryParse(this.tbYangHuaJia0.Text, out num26))
+				totalK += potassiumChloride * 117.0 / 235.0;
+				double potassiumOxide0;
+				if (!double.TryParse(this.tbYangHuaJia0.Text, out potassiumOxide0))
 				{
-					num26 = 0.0;
+					potassiumOxide0 = 0.0;
 				}
-				double num27;
-				if (!double.TryParse(this.tbYangHuaJia1.Text, out num27))
+				double potassiumOxide1;
+				if (!double.TryParse(this.tbYangHuaJia1.Text, out potassiumOxide1))
 				{
-					num27 = 0.0;
+					potassiumOxide1 = 0.0;
 				}
-				double num28;
-				if (!double.TryParse(this.tbYangHuaJia2.Text, out num28))
+				double potassiumOxide2;
+				if (!double.TryParse(this.tbYangHuaJia2.Text, out potassiumOxide2))
 				{
-					num28 = 0.0;
+					potassiumOxide2 = 0.0;
 				}
-				double num29;
-				if (!double.TryParse(this.tbYangHuaJia3.Text, out num29))
+				double potassiumOxide3;
+				if (!double.TryParse(this.tbYangHuaJia3.Text, out potassiumOxide3))
 				{
-					num29 = 0.0;
+					potassiumOxide3 = 0.0;
 				}
-				double num30 = num26 + num27 + num28 + num29;
+				double potassiumOxide = potassiumOxide0 + potassiumOxide1 + potassiumOxide2 + potassiumOxide3;
 				// K2O to elemental K uses 39/47.
-				value3 += num30 * 39.0 / 47.0;
-				double num31;
-				if (!double.TryParse(this.tbFuHeFeiA0.Text, out num31))
+				totalK += potassiumOxide * 39.0 / 47.0;
+				double compoundA0;
+				if (!double.TryParse(this.tbFuHeFeiA0.Text, out compoundA0))
 				{
-					num31 = 0.0;
+					compoundA0 = 0.0;
 				}
-				double num32;
-				if (!double.TryParse(this.tbFuHeFeiA1.Text, out num32))
+				double compoundA1;
+				if (!double.TryParse(this.tbFuHeFeiA1.Text, out compoundA1))
 				{
-					num32 = 0.0;
+					compoundA1 = 0.0;
 				}
-				double num33;
-				if (!double.TryParse(this.tbFuHeFeiA2.Text, out num33))
+				double compoundA2;
+				if (!double.TryParse(this.tbFuHeFeiA2.Text, out compoundA2))
 				{
-					num33 = 0.0;
+					compoundA2 = 0.0;
 				}
-				double num34;
-				if (!double.TryParse(this.tbFuHeFeiA3.Text, out num34))
+				double compoundA3;
+				if (!double.TryParse(this.tbFuHeFeiA3.Text, out compoundA3))
 				{
-					num34 = 0.0;
+					compoundA3 = 0.0;
 				}
-				double num35 = num31 + num32 + num33 + num34;
+				double compoundA = compoundA0 + compoundA1 + compoundA2 + compoundA3;
 				// The fixed grades match the 17-10-18 label. N is a plain percentage, while the P
 				// and K figures are P2O5 and K2O percentages converted to the element. For 50 kg
 				// this gives N 8.5, P 50·10·31/7100 = 2.18 and K 50·18·39/4700 = 7.47.
-				double num36 = 17.0;
-				double num37 = 10.0;
-				double num38 = 18.0;
-				value += num35 * num36 / 100.0;
-				value2 += num35 * num37 * 31.0 / 7100.0;
-				value3 += num35 * num38 * 39.0 / 4700.0;
-				double num39;
-				if (!double.TryParse(this.tbFuHeFeiB0.Text, out num39))
+				double gradeN = 17.0;
+				double gradeP = 10.0;
+				double gradeK = 18.0;
+				totalN += compoundA * gradeN / 100.0;
+				totalP += compoundA * gradeP * 31.0 / 7100.0;
+				totalK += compoundA * gradeK * 39.0 / 4700.0;
+				double compoundB0;
+				if (!double.TryParse(this.tbFuHeFeiB0.Text, out compoundB0))
 				{
-					num39 = 0.0;
+					compoundB0 = 0.0;
 				}
-				double num40;
-				if (!double.TryParse(this.tbFuHeFeiB1.Text, out num40))
+				double compoundB1;
+				if (!double.TryParse(this.tbFuHeFeiB1.Text, out compoundB1))
 				{
-					num40 = 0.0;
+					compoundB1 = 0.0;
 				}
-				double num41;
-				if (!double.TryParse(this.tbFuHeFeiB2.Text, out num41))
+				double compoundB2;
+				if (!double.TryParse(this.tbFuHeFeiB2.Text, out compoundB2))
 				{
-					num41 = 0.0;
+					compoundB2 = 0.0;
 				}
-				double num42;
-				if (!double.TryParse(this.tbFuHeFeiB3.Text, out num42))
+				double compoundB3;
+				if (!double.TryParse(this.tbFuHeFeiB3.Text, out compoundB3))
 				{
-					num42 = 0.0;
+					compoundB3 = 0.0;
 				}
-				// num36 to num38 are shared by every compound row, so each row must set all three
+				// gradeN to gradeK are shared by every compound row, so each row must set all three
 				// before its three sums.
-				double num43 = num39 + num40 + num41 + num42;
-				num36 = 15.0;
-				num37 = 7.0;
-				num38 = 8.0;
-				value += num43 * num36 / 100.0;
-				value2 += num43 * num37 * 31.0 / 7100.0;
-				value3 += num43 * num38 * 39.0 / 4700.0;
-				double num44;
-				if (!double.TryParse(this.tbFuHeFeiC0.Text, out num44))
+				double compoundB = compoundB0 + compoundB1 + compoundB2 + compoundB3;
+				gradeN = 15.0;
+				gradeP = 7.0;
+				gradeK = 8.0;
+				totalN += compoundB * gradeN / 100.0;
+				totalP += compoundB * gradeP * 31.0 / 7100.0;
+				totalK += compoundB * gradeK * 39.0 / 4700.0;
+				double compoundC0;
+				if (!double.TryParse(this.tbFuHeFeiC0.Text, out compoundC0))
 				{
-					num44 = 0.0;
+					compoundC0 = 0.0;
 				}
-				double num45;
-				if (!double.TryParse(this.tbFuHeFeiC1.Text, out num45))
+				double compoundC1;
+				if (!double.TryParse(this.tbFuHeFeiC1.Text, out compoundC1))
 				{
-					num45 = 0.0;
+					compoundC1 = 0.0;
 				}
-				double num46;
-				if (!double.TryParse(this.tbFuHeFeiC2.Text, out num46))
+				double compoundC2;
+				if (!double.TryParse(this.tbFuHeFeiC2.Text, out compoundC2))
 				{
-					num46 = 0.0;
+					compoundC2 = 0.0;
 				}
-				double num47;
-				if (!double.TryParse(this.tbFuHeFeiC3.Text, out num47))
+				double compoundC3;
+				if (!double.TryParse(this.tbFuHeFeiC3.Text, out compoundC3))
 				{
-					num47 = 0.0;
+					compoundC3 = 0.0;
 				}
-				double num48 = num44 + num45 + num46 + num47;
+				double compoundC = compoundC0 + compoundC1 + compoundC2 + compoundC3;
 				// Grades for this row come from the user. A blank grade box makes that nutrient
 				// contribute nothing.
-				if (!double.TryParse(this.tbFuHeFeiCA.Text, out num36))
+				if (!double.TryParse(this.tbFuHeFeiCA.Text, out gradeN))
 				{
-					num36 = 0.0;
+					gradeN = 0.0;
 				}
-				if (!double.TryParse(this.tbFuHeFeiCB.Text, out num37))
+				if (!double.TryParse(this.tbFuHeFeiCB.Text, out gradeP))
 				{
-					num37 = 0.0;
+					gradeP = 0.0;
 				}
-				if (!double.TryParse(this.tbFuHeFeiCC.Text, out num38))
+				if (!double.TryParse(this.tbFuHeFeiCC.Text, out gradeK))
 				{
-					num38 = 0.0;
+					gradeK = 0.0;
 				}
-				value += num48 * num36 / 100.0;
-				value2 += num48 * num37 * 31.0 / 7100.0;
-				value3 += num48 * num38 * 39.0 / 4700.0;
-				double num49;
-				if (!double.TryParse(this.tbFuHeFeiD0.Text, out num49))
+				totalN += compoundC * gradeN / 100.0;
+				totalP += compoundC * gradeP * 31.0 / 7100.0;
+				totalK += compoundC * gradeK * 39.0 / 4700.0;
+				double compoundD0;
+				if (!double.TryParse(this.tbFuHeFeiD0.Text, out compoundD0))
 				{
-					num49 = 0.0;
+					compoundD0 = 0.0;
 				}
-				double num50;
-				if (!double.TryParse(this.tbFuHeFeiD1.Text, out num50))
+				double compoundD1;
+				if (!double.TryParse(this.tbFuHeFeiD1.Text, out compoundD1))
 				{
-					num50 = 0.0;
+					compoundD1 = 0.0;
 				}
-				double num51;
-				if (!double.TryParse(this.tbFuHeFeiD2.Text, out num51))
+				double compoundD2;
+				if (!double.TryParse(this.tbFuHeFeiD2.Text, out compoundD2))
 				{
-					num51 = 0.0;
+					compoundD2 = 0.0;
 				}
-				double num52;
-				if (!double.TryParse(this.tbFuHeFeiD3.Text, out num52))
+				double compoundD3;
+				if (!double.TryParse(this.tbFuHeFeiD3.Text, out compoundD3))
 				{
-					num52 = 0.0;
+					compoundD3 = 0.0;
 				}
-				double num53 = num49 + num50 + num51 + num52;
-				if (!double.TryParse(this.tbFuHeFeiDA.Text, out num36))
+				double compoundD = compoundD0 + compoundD1 + compoundD2 + compoundD3;
+				if (!double.TryParse(this.tbFuHeFeiDA.Text, out gradeN))
 				{
-					num36 = 0.0;
+					gradeN = 0.0;
 				}
-				if (!double.TryParse(this.tbFuHeFeiDB.Text, out num37))
+				if (!double.TryParse(this.tbFuHeFeiDB.Text, out gradeP))
 				{
-					num37 = 0.0;
+					gradeP = 0.0;
 				}
-				if (!double.TryParse(this.tbFuHeFeiDC.Text, out num38))
+				if (!double.TryParse(this.tbFuHeFeiDC.Text, out gradeK))
 				{
-					num38 = 0.0;
+					gradeK = 0.0;
 				}
-				value += num53 * num36 / 100.0;
-				value2 += num53 * num37 * 31.0 / 7100.0;
-				value3 += num53 * num38 * 39.0 / 4700.0;
-				double num54;
-				if (!double.TryParse(this.tbFuHeFeiE0.Text, out num54))
+				totalN += compoundD * gradeN / 100.0;
+				totalP += compoundD * gradeP * 31.0 / 7100.0;
+				totalK += compoundD * gradeK * 39.0 / 4700.0;
+				double compoundE0;
+				if (!double.TryParse(this.tbFuHeFeiE0.Text, out compoundE0))
 				{
-					num54 = 0.0;
+					compoundE0 = 0.0;
 				}
-				double num55;
-				if (!double.TryParse(this.tbFuHeFeiE1.Text, out num55))
+				double compoundE1;
+				if (!double.TryParse(this.tbFuHeFeiE1.Text, out compoundE1))
 				{
-					num55 = 0.0;
+					compoundE1 = 0.0;
 				}
-				double num56;
-				if (!double.TryParse(this.tbFuHeFeiE2.Text, out num56))
+				double compoundE2;
+				if (!double.TryParse(this.tbFuHeFeiE2.Text, out compoundE2))
 				{
-					num56 = 0.0;
+					compoundE2 = 0.0;
 				}
-				double num57;
-				if (!double.TryParse(this.tbFuHeFeiE3.Text, out num57))
+				double compoundE3;
+				if (!double.TryParse(this.tbFuHeFeiE3.Text, out compoundE3))
 				{
-					num57 = 0.0;
+					compoundE3 = 0.0;
 				}
-				double num58 = num54 + num55 + num56 + num57;
-				if (!double.TryParse(this.tbFuHeFeiEA.Text, out num36))
+				double compoundE = compoundE0 + compoundE1 + compoundE2 + compoundE3;
+				if (!double.TryParse(this.tbFuHeFeiEA.Text, out gradeN))
 				{
-					num36 = 0.0;
+					gradeN = 0.0;
 				}
-				if (!double.TryParse(this.tbFuHeFeiEB.Text, out num37))
+				if (!double.TryParse(this.tbFuHeFeiEB.Text, out gradeP))
 				{
-					num37 = 0.0;
+					gradeP = 0.0;
 				}
-				if (!double.TryParse(this.tbFuHeFeiEC.Text, out num38))
+				if (!double.TryParse(this.tbFuHeFeiEC.Text, out gradeK))
 				{
-					num38 = 0.0;
+					gradeK = 0.0;
 				}
-				value += num58 * num36 / 100.0;
-				value2 += num58 * num37 * 31.0 / 7100.0;
-				value3 += num58 * num38 * 39.0 / 4700.0;
-				int selectedIndex = this.cmbInUnit.SelectedIndex;
-				int selectedIndex2 = this.cmbOutUnit.SelectedIndex;
+				totalN += compoundE * gradeN / 100.0;
+				totalP += compoundE * gradeP * 31.0 / 7100.0;
+				totalK += compoundE * gradeK * 39.0 / 4700.0;
+				int inUnitSel = this.cmbInUnit.SelectedIndex;
+				int outUnitSel = this.cmbOutUnit.SelectedIndex;
 				// The index is in*3 + out into the row-major 3×3 table, so it depends on both
 				// combos listing their units in the same order.
-				int num59 = selectedIndex * 3 + selectedIndex2;
-				value = this.m_pUnitMatrix[num59] * value;
-				value2 = this.m_pUnitMatrix[num59] * value2;
-				value3 = this.m_pUnitMatrix[num59] * value3;
+				int unitMatrixIndex = inUnitSel * 3 + outUnitSel;
+				totalN = this.m_pUnitMatrix[unitMatrixIndex] * totalN;
+				totalP = this.m_pUnitMatrix[unitMatrixIndex] * totalP;
+				totalK = this.m_pUnitMatrix[unitMatrixIndex] * totalK;
 				// Oxides are derived back from the converted elemental totals with the inverse
 				// factors 71/31 and 47/39.
-				double value4 = value2 * 71.0 / 31.0;
-				double value5 = value3 * 47.0 / 39.0;
-				this.lbOutputN.Text = string.Format("  {0} ", Utility.FormatValue(value));
-				this.lbOutputP.Text = string.Format("  {0} ", Utility.FormatValue(value2));
-				this.lbOutputK.Text = string.Format("  {0} ", Utility.FormatValue(value3));
-				this.lbOutputP2O5.Text = string.Format("  {0} ", Utility.FormatValue(value4));
-				this.lbOutputK2O.Text = string.Format("  {0} ", Utility.FormatValue(value5));
+				double totalP2O5 = totalP * 71.0 / 31.0;
+				double totalK2O = totalK * 47.0 / 39.0;
+				this.lbOutputN.Text = string.Format("  {0} ", Utility.FormatValue(totalN));
+				this.lbOutputP.Text = string.Format("  {0} ", Utility.FormatValue(totalP));
+				this.lbOutputK.Text = string.Format("  {0} ", Utility.FormatValue(totalK));
+				this.lbOutputP2O5.Text = string.Format("  {0} ", Utility.FormatValue(totalP2O5));
+				this.lbOutputK2O.Text = string.Format("  {0} ", Utility.FormatValue(totalK2O));
 			}
 			catch (Exception)
 			{
