@@ -93,36 +93,36 @@ namespace FertilizerCalculatorPC
                 double fertB = double.Parse(tbInputValueB.Text);
                 double fertC = double.Parse(tbInputValueC.Text);
                 double fertQty = double.Parse(tbInQuantity.Text);
-                int fertTypeSel = cmbInUnit.SelectedIndex;
-                int fertUnitSel = cmbOutUnit.SelectedIndex;
+                int inUnitSel = cmbInUnit.SelectedIndex;
+                int outUnitSel = cmbOutUnit.SelectedIndex;
 
                 //
                 // 单位换算
                 //
-                int unitMatrixIndex = fertTypeSel * 3 + fertUnitSel;
+                int unitMatrixIndex = inUnitSel * 3 + outUnitSel;
                 // Example with the first preset 17-10-18, quantity 100 and factor 1: N = 17, P =
                 // 100*10*31/7100 ≈ 4.366, K = 100*18*39/4700 ≈ 14.94.
-                double factorN = m_pUnitMatrix[unitMatrixIndex] * fertQty * fertA / 100.00;
-                double factorP = m_pUnitMatrix[unitMatrixIndex] * fertQty * fertB * 31.00 / 7100.00;
-                double factorK = m_pUnitMatrix[unitMatrixIndex] * fertQty * fertC * 39.00 / 4700.00;
+                double amountN = m_pUnitMatrix[unitMatrixIndex] * fertQty * fertA / 100.00;
+                double amountP = m_pUnitMatrix[unitMatrixIndex] * fertQty * fertB * 31.00 / 7100.00;
+                double amountK = m_pUnitMatrix[unitMatrixIndex] * fertQty * fertC * 39.00 / 4700.00;
 
                 //
                 // 类型换算
                 //
-                factorN *= m_pTypeMatrixN[cmbOutN.SelectedIndex];
-                factorP *= m_pTypeMatrixP[cmbOutP.SelectedIndex];
-                factorK *= m_pTypeMatrixK[cmbOutK.SelectedIndex];
+                amountN *= m_pTypeMatrixN[cmbOutN.SelectedIndex];
+                amountP *= m_pTypeMatrixP[cmbOutP.SelectedIndex];
+                amountK *= m_pTypeMatrixK[cmbOutK.SelectedIndex];
 
                 //
                 // 最终量化
                 //
-                factorN = Utility.FormatValue(factorN);
-                factorP = Utility.FormatValue(factorP);
-                factorK = Utility.FormatValue(factorK);
+                amountN = Utility.FormatValue(amountN);
+                amountP = Utility.FormatValue(amountP);
+                amountK = Utility.FormatValue(amountK);
 
-                tbOutN.Text = factorN.ToString();
-                tbOutP.Text = factorP.ToString();
-                tbOutK.Text = factorK.ToString();
+                tbOutN.Text = amountN.ToString();
+                tbOutP.Text = amountP.ToString();
+                tbOutK.Text = amountK.ToString();
             }
             catch
             {
