@@ -43,13 +43,13 @@ namespace FertilizerCalculatorPC
 			TextBox tb = sender as TextBox;
 			if ((e.KeyChar == '.') && (tb.Text.IndexOf(".") != -1)) 
 			{
-				e.Handled = true;;
+				e.Handled = true;
 			}
 			if (((e.KeyChar < '0') || (e.KeyChar > '9')))
 			{
 				if ((e.KeyChar != '.') && (e.KeyChar != (char)8))
 				{
-					e.Handled = true;;
+					e.Handled = true;
 				}
 			}
 		}
